@@ -309,7 +309,7 @@ namespace DoorLinkingTool_UI
         {
             //Update DXL file
             var biosDirectory = DoorLinkingTool_UI.Properties.Resources.MultiLink_Template.Split(new[] { Environment.NewLine }, StringSplitOptions.None);
-            biosDirectory[9] = "\"Module fCheckValidTestSpecification= read(\"" + EscapeDxlString(DOORTestSpecPath_Textbox.Text) + "\",false)\"";
+            biosDirectory[9] = "Module fCheckValidTestSpecification= read(\"" + EscapeDxlString(DOORTestSpecPath_Textbox.Text) + "\",false)";
             biosDirectory[10] = "View v= view(\""+EscapeDxlString(DOORTestSpecView_Dropdownbox.Text)+"\")";
             biosDirectory[14] = "Module my_Testspec_Module= edit(\"" + EscapeDxlString(DOORTestSpecPath_Textbox.Text) + "\",false)";
             biosDirectory[18] = "Module my_DR_Module= read(\"" + EscapeDxlString(DOORRequirementPath_Textbox.Text) + "\",true)";
@@ -320,7 +320,7 @@ namespace DoorLinkingTool_UI
             biosDirectory[27] = "string my_RequirementID[my_numRequirementID] =  {\"" + string.Join("\", \"", my_RequirementID.Select(EscapeDxlString)) + "\"}";
             biosDirectory[28] = "int my_LinkArray[my_numTestcaseID*my_numRequirementID] =  {" + string.Join(", ", my_LinkArray) + "}\n";
             
-            Directory.CreateDirectory("gen");
+            Directory.CreateDirectory(CurDir + "/gen");
             File.WriteAllLines(CurDir + "/gen/MultiLink.dxl", biosDirectory);
         }
         public void WriteBatchFile()
