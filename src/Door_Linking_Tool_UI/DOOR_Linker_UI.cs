@@ -171,7 +171,7 @@ namespace DoorLinkingTool_UI
                 
 
                 //Connect to excel file
-                String connectionString = "Provider= Microsoft.ACE.OLEDB.12.0;Data Source=" + filePath + ";Extended Properties='Excel 8.0;HDR=No'";
+                String connectionString = "Provider= Microsoft.ACE.OLEDB.12.0;Data Source=" + filePath + ";Extended Properties='" + (Path.GetExtension(filePath).ToLower() == ".xls" ? "Excel 8.0" : "Excel 12.0 Macro") + ";HDR=No'";
                 var conn = new System.Data.OleDb.OleDbConnection(connectionString);
                 conn.Open();
                 System.Data.OleDb.OleDbCommand MyCommand = new System.Data.OleDb.OleDbCommand("SELECT * FROM [Requirements$]", conn);
@@ -327,7 +327,7 @@ namespace DoorLinkingTool_UI
         {
             //Update BAT file
             var biosDirectory = DoorLinkingTool_UI.Properties.Resources.Linking_ini_template.Split(new[] { Environment.NewLine }, StringSplitOptions.None);
-            biosDirectory[3] = "\"C:\\Program Files\\IBM\\Rational\\DOORS\\9.7\\bin\\doors.exe\" -d 36677@doors-server.example -u \"" + EscapeBatchArgument(UserAccount_Textbox.Text) + "\" -P \"" + EscapeBatchArgument(UserPassword_Textbox.Text) + "\" -b \"gen/MultiLink.dxl\" >> \"gen/DoorLinking.log\"\n";
+            biosDirectory[3] = "\"C:\\Program Files\\IBM\\Rational\\DOORS\\9.7\\bin\\doors.exe\" -d 36677@doors-server.example -u \"" + EscapeBatchArgument(UserAccount_Textbox.Text) + "\" -P \"%DOOR_LINKER_PASSWORD%\" -b \"gen/MultiLink.dxl\" >> \"gen/DoorLinking.log\"\n";
             File.WriteAllLines(CurDir + "/gen/Linking_ini.bat", biosDirectory);
         }
 
@@ -360,6 +360,8 @@ namespace DoorLinkingTool_UI
             // *** Redirect the output ***
             ProcessInfo.RedirectStandardError = true;
             ProcessInfo.RedirectStandardOutput = true;
+            // The password reaches the batch only through its environment, never through a file on disk
+            ProcessInfo.EnvironmentVariables["DOOR_LINKER_PASSWORD"] = UserPassword_Textbox.Text.Replace("\"", "\"\"");
 
             Process = Process.Start(ProcessInfo);
             Process.WaitForExit();

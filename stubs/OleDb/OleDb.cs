@@ -2,7 +2,8 @@
 // It holds only what DOOR_Linker_UI.ReadExcelFile_OLEDB calls and is compiled only where the build is not
 // on Windows (see DoorLinkingTool_UI.csproj). Fill reads the sheet named in "SELECT * FROM [Name$]" from the
 // workbook named by "Data Source" with ExcelDataReader, as the provider does with HDR=No: one column per
-// sheet column, one row per sheet row from the first, empty cells DBNull.
+// sheet column, one row per sheet row from the first, empty cells DBNull. Like the provider, it reads only the
+// format that "Extended Properties" declares: "Excel 8.0" the old binary workbook, "Excel 12.0 ..." the XML one.
 using System.Data.Common;
 using System.IO;
 using System.Text.RegularExpressions;
@@ -15,6 +16,7 @@ namespace System.Data.OleDb
         private readonly string connectionString;
 
         internal string DataSource { get; private set; }
+        internal bool BinaryFormat { get; private set; }
 
         public OleDbConnection(string connectionString)
         {
@@ -25,6 +27,7 @@ namespace System.Data.OleDb
         {
             var builder = new DbConnectionStringBuilder { ConnectionString = connectionString };
             DataSource = (string)builder["Data Source"];
+            BinaryFormat = ((string)builder["Extended Properties"]).StartsWith("Excel 8.0");
         }
     }
 
@@ -48,7 +51,7 @@ namespace System.Data.OleDb
         {
             string sheet = Regex.Match(SelectCommand.CommandText, @"\[(.+)\$\]").Groups[1].Value;
             using (var stream = File.Open(SelectCommand.Connection.DataSource, FileMode.Open, FileAccess.Read, FileShare.ReadWrite))
-            using (var reader = ExcelReaderFactory.CreateReader(stream))
+            using (var reader = SelectCommand.Connection.BinaryFormat ? ExcelReaderFactory.CreateBinaryReader(stream) : ExcelReaderFactory.CreateOpenXmlReader(stream))
             {
                 do
                 {

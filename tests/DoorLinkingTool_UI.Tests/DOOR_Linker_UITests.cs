@@ -158,7 +158,7 @@ namespace DoorLinkingTool_UI.Tests
         [Fact]
         public void StartLinkingWritesTheDxlAndBatchFilesThenStartsTheBatch()
         {
-            Fill(Path.Combine(data, "TestSpec.xlsm"), "j\"doe", "50%\"off");
+            Fill(Path.Combine(data, "TestSpec.xlsm"), "j\"doe", "s3cr%\"t");
             // Mono refuses to start a .bat: the run stops there, after both files are written
             Assert.Throws<Win32Exception>(() => StartLinking());
 
@@ -175,7 +175,8 @@ namespace DoorLinkingTool_UI.Tests
             Assert.Equal("int my_LinkArray[my_numTestcaseID*my_numRequirementID] =  {1, 0, 1, 0, 1, 0, 0, 1, 1}", dxl[28]);
 
             string[] batch = File.ReadAllLines(Path.Combine(curDir, "gen", "Linking_ini.bat"));
-            Assert.Contains("-u \"j\"\"doe\" -P \"50%%\"\"off\" -b \"gen/MultiLink.dxl\" >> \"gen/DoorLinking.log\"", batch[3]);
+            Assert.Contains("-u \"j\"\"doe\" -P \"%DOOR_LINKER_PASSWORD%\" -b \"gen/MultiLink.dxl\" >> \"gen/DoorLinking.log\"", batch[3]);
+            Assert.DoesNotContain("s3cr", string.Join("\n", batch));
         }
 
         [Fact]
@@ -193,7 +194,8 @@ namespace DoorLinkingTool_UI.Tests
         public void ExercuteBatchFileReturnsTheExitCodeAndShowsStandardErrorOnFailure()
         {
             string script = Path.Combine(curDir, "run.sh");
-            File.WriteAllText(script, "#!/bin/sh\necho \"$EXIT_WITH\" >&2\nexit $EXIT_WITH\n");
+            File.WriteAllText(script, "#!/bin/sh\necho \"$EXIT_WITH $DOOR_LINKER_PASSWORD\" >&2\nexit $EXIT_WITH\n");
+            Field("UserPassword_Textbox").Text = "s3cr%\"t";
             Process.Start("chmod", "+x " + script).WaitForExit();
 
             Environment.SetEnvironmentVariable("EXIT_WITH", "0");
@@ -202,7 +204,8 @@ namespace DoorLinkingTool_UI.Tests
             Assert.Equal(0, result);
 
             Environment.SetEnvironmentVariable("EXIT_WITH", "3");
-            Assert.Equal(new[] { "Error: Batch File error: 3\n" }, Answering(() => result = form.ExercuteBatchFile(script)));
+            // The batch gets the password in its environment, quoted for its -P "..." argument
+            Assert.Equal(new[] { "Error: Batch File error: 3 s3cr%\"\"t\n" }, Answering(() => result = form.ExercuteBatchFile(script)));
             Assert.Equal(3, result);
         }
     }
