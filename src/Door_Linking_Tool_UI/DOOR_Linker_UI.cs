@@ -150,7 +150,7 @@ namespace DoorLinkingTool_UI
                 WriteBatchFile();
 
                 //Run batch file
-                int result = ExercuteBatchFile(CurDir + "/gen/Linking_ini.bat");
+                int result = ExecuteBatchFile(CurDir + "/gen/Linking_ini.bat");
 
                 if (result == 0)
                 {
@@ -347,7 +347,7 @@ namespace DoorLinkingTool_UI
             return value.Replace("%", "%%").Replace("\"", "\"\"");
         }
 
-        public int ExercuteBatchFile(string command)
+        public int ExecuteBatchFile(string command)
         {
             int ExitCode;
             ProcessStartInfo ProcessInfo;

@@ -191,7 +191,7 @@ namespace DoorLinkingTool_UI.Tests
         }
 
         [Fact]
-        public void ExercuteBatchFileReturnsTheExitCodeAndShowsStandardErrorOnFailure()
+        public void ExecuteBatchFileReturnsTheExitCodeAndShowsStandardErrorOnFailure()
         {
             string script = Path.Combine(curDir, "run.sh");
             File.WriteAllText(script, "#!/bin/sh\necho \"$EXIT_WITH $DOOR_LINKER_PASSWORD\" >&2\nexit $EXIT_WITH\n");
@@ -200,12 +200,12 @@ namespace DoorLinkingTool_UI.Tests
 
             Environment.SetEnvironmentVariable("EXIT_WITH", "0");
             int result = -1;
-            Assert.Empty(Answering(() => result = form.ExercuteBatchFile(script)));
+            Assert.Empty(Answering(() => result = form.ExecuteBatchFile(script)));
             Assert.Equal(0, result);
 
             Environment.SetEnvironmentVariable("EXIT_WITH", "3");
             // The batch gets the password in its environment, quoted for its -P "..." argument
-            Assert.Equal(new[] { "Error: Batch File error: 3 s3cr%\"\"t\n" }, Answering(() => result = form.ExercuteBatchFile(script)));
+            Assert.Equal(new[] { "Error: Batch File error: 3 s3cr%\"\"t\n" }, Answering(() => result = form.ExecuteBatchFile(script)));
             Assert.Equal(3, result);
         }
     }
