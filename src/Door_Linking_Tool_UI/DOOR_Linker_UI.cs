@@ -80,7 +80,7 @@ namespace DoorLinkingTool_UI
             }
         }
 
-        private void DCCTestSpecPath_browse_Button_Click(object sender, EventArgs e)
+        private void CCTestSpecPath_browse_Button_Click(object sender, EventArgs e)
         {
             OpenFileDialog openFileDialog1 = new OpenFileDialog();
 
@@ -700,7 +700,7 @@ namespace DoorLinkingTool_UI
             this.CCTestSpecPath_browse_Button.TabIndex = 9;
             this.CCTestSpecPath_browse_Button.Text = "Browse";
             this.CCTestSpecPath_browse_Button.UseVisualStyleBackColor = false;
-            this.CCTestSpecPath_browse_Button.Click += new System.EventHandler(this.DCCTestSpecPath_browse_Button_Click);
+            this.CCTestSpecPath_browse_Button.Click += new System.EventHandler(this.CCTestSpecPath_browse_Button_Click);
             // 
             // DOORTestSpecPath_Textbox
             // 
