@@ -15,7 +15,7 @@ namespace DoorLinkingTool_UI
         private System.Windows.Forms.TextBox DOORTestSpecPath_Textbox;
         private System.Windows.Forms.TextBox DOORRequirementPath_Textbox;
         private System.Windows.Forms.Panel ClearCase_Panel;
-        private System.Windows.Forms.Label CleaCaseSection_Label;
+        private System.Windows.Forms.Label ClearCaseSection_Label;
         private System.Windows.Forms.Panel DOOR_Panel;
         private System.Windows.Forms.Label DOORSection_Label;
         private System.Windows.Forms.Label UserAccountSection_Label;
@@ -658,7 +658,7 @@ namespace DoorLinkingTool_UI
             this.DOORTestSpecPath_Textbox = new System.Windows.Forms.TextBox();
             this.DOORRequirementPath_Textbox = new System.Windows.Forms.TextBox();
             this.ClearCase_Panel = new System.Windows.Forms.Panel();
-            this.CleaCaseSection_Label = new System.Windows.Forms.Label();
+            this.ClearCaseSection_Label = new System.Windows.Forms.Label();
             this.DOOR_Panel = new System.Windows.Forms.Panel();
             this.DOORRequirementView_Dropdownbox = new System.Windows.Forms.ComboBox();
             this.DOORTestSpecView_Dropdownbox = new System.Windows.Forms.ComboBox();
@@ -730,7 +730,7 @@ namespace DoorLinkingTool_UI
             // 
             this.ClearCase_Panel.BackColor = System.Drawing.Color.LightCyan;
             this.ClearCase_Panel.BorderStyle = System.Windows.Forms.BorderStyle.FixedSingle;
-            this.ClearCase_Panel.Controls.Add(this.CleaCaseSection_Label);
+            this.ClearCase_Panel.Controls.Add(this.ClearCaseSection_Label);
             this.ClearCase_Panel.Controls.Add(this.CCTestSpecPath_Textbox);
             this.ClearCase_Panel.Controls.Add(this.CCTestSpecPath_browse_Button);
             this.ClearCase_Panel.Cursor = System.Windows.Forms.Cursors.Default;
@@ -740,15 +740,15 @@ namespace DoorLinkingTool_UI
             this.ClearCase_Panel.Size = new System.Drawing.Size(982, 150);
             this.ClearCase_Panel.TabIndex = 14;
             // 
-            // CleaCaseSection_Label
+            // ClearCaseSection_Label
             // 
-            this.CleaCaseSection_Label.AutoSize = true;
-            this.CleaCaseSection_Label.Font = new System.Drawing.Font("Century Gothic", 13.8F, System.Drawing.FontStyle.Bold, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
-            this.CleaCaseSection_Label.Location = new System.Drawing.Point(12, 25);
-            this.CleaCaseSection_Label.Name = "CleaCaseSection_Label";
-            this.CleaCaseSection_Label.Size = new System.Drawing.Size(137, 28);
-            this.CleaCaseSection_Label.TabIndex = 15;
-            this.CleaCaseSection_Label.Text = "ClearCase";
+            this.ClearCaseSection_Label.AutoSize = true;
+            this.ClearCaseSection_Label.Font = new System.Drawing.Font("Century Gothic", 13.8F, System.Drawing.FontStyle.Bold, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
+            this.ClearCaseSection_Label.Location = new System.Drawing.Point(12, 25);
+            this.ClearCaseSection_Label.Name = "ClearCaseSection_Label";
+            this.ClearCaseSection_Label.Size = new System.Drawing.Size(137, 28);
+            this.ClearCaseSection_Label.TabIndex = 15;
+            this.ClearCaseSection_Label.Text = "ClearCase";
             // 
             // DOOR_Panel
             // 
