@@ -308,27 +308,27 @@ namespace DoorLinkingTool_UI
         public void WriteDxlFile(List<string> my_TestcaseID, List<string> my_RequirementID, List<string> my_LinkArray)
         {
             //Update DXL file
-            var biosDirectory = DoorLinkingTool_UI.Properties.Resources.MultiLink_Template.Split(new[] { Environment.NewLine }, StringSplitOptions.None);
-            biosDirectory[9] = "Module fCheckValidTestSpecification= read(\"" + EscapeDxlString(DOORTestSpecPath_Textbox.Text) + "\",false)";
-            biosDirectory[10] = "View v= view(\""+EscapeDxlString(DOORTestSpecView_Dropdownbox.Text)+"\")";
-            biosDirectory[14] = "Module my_Testspec_Module= edit(\"" + EscapeDxlString(DOORTestSpecPath_Textbox.Text) + "\",false)";
-            biosDirectory[18] = "Module my_DR_Module= read(\"" + EscapeDxlString(DOORRequirementPath_Textbox.Text) + "\",true)";
-            biosDirectory[19] = "View v2 = view(\"" + EscapeDxlString(DOORRequirementView_Dropdownbox.Text) + "\",true)";
-            biosDirectory[24] = "int my_numTestcaseID = " + my_TestcaseID.Count.ToString();
-            biosDirectory[25] = "int my_numRequirementID = " + my_RequirementID.Count.ToString();
-            biosDirectory[26] = "string my_TestcaseID[my_numTestcaseID] = {\"" + string.Join("\", \"", my_TestcaseID.Select(EscapeDxlString)) + "\"}";
-            biosDirectory[27] = "string my_RequirementID[my_numRequirementID] =  {\"" + string.Join("\", \"", my_RequirementID.Select(EscapeDxlString)) + "\"}";
-            biosDirectory[28] = "int my_LinkArray[my_numTestcaseID*my_numRequirementID] =  {" + string.Join(", ", my_LinkArray) + "}\n";
+            var dxlLines = DoorLinkingTool_UI.Properties.Resources.MultiLink_Template.Split(new[] { Environment.NewLine }, StringSplitOptions.None);
+            dxlLines[9] = "Module fCheckValidTestSpecification= read(\"" + EscapeDxlString(DOORTestSpecPath_Textbox.Text) + "\",false)";
+            dxlLines[10] = "View v= view(\""+EscapeDxlString(DOORTestSpecView_Dropdownbox.Text)+"\")";
+            dxlLines[14] = "Module my_Testspec_Module= edit(\"" + EscapeDxlString(DOORTestSpecPath_Textbox.Text) + "\",false)";
+            dxlLines[18] = "Module my_DR_Module= read(\"" + EscapeDxlString(DOORRequirementPath_Textbox.Text) + "\",true)";
+            dxlLines[19] = "View v2 = view(\"" + EscapeDxlString(DOORRequirementView_Dropdownbox.Text) + "\",true)";
+            dxlLines[24] = "int my_numTestcaseID = " + my_TestcaseID.Count.ToString();
+            dxlLines[25] = "int my_numRequirementID = " + my_RequirementID.Count.ToString();
+            dxlLines[26] = "string my_TestcaseID[my_numTestcaseID] = {\"" + string.Join("\", \"", my_TestcaseID.Select(EscapeDxlString)) + "\"}";
+            dxlLines[27] = "string my_RequirementID[my_numRequirementID] =  {\"" + string.Join("\", \"", my_RequirementID.Select(EscapeDxlString)) + "\"}";
+            dxlLines[28] = "int my_LinkArray[my_numTestcaseID*my_numRequirementID] =  {" + string.Join(", ", my_LinkArray) + "}\n";
             
             Directory.CreateDirectory(CurDir + "/gen");
-            File.WriteAllLines(CurDir + "/gen/MultiLink.dxl", biosDirectory);
+            File.WriteAllLines(CurDir + "/gen/MultiLink.dxl", dxlLines);
         }
         public void WriteBatchFile()
         {
             //Update BAT file
-            var biosDirectory = DoorLinkingTool_UI.Properties.Resources.Linking_ini_template.Split(new[] { Environment.NewLine }, StringSplitOptions.None);
-            biosDirectory[3] = "\"C:\\Program Files\\IBM\\Rational\\DOORS\\9.7\\bin\\doors.exe\" -d 36677@doors-server.example -u \"" + EscapeBatchArgument(UserAccount_Textbox.Text) + "\" -P \"%DOOR_LINKER_PASSWORD%\" -b \"gen/MultiLink.dxl\" >> \"gen/DoorLinking.log\"\n";
-            File.WriteAllLines(CurDir + "/gen/Linking_ini.bat", biosDirectory);
+            var batchLines = DoorLinkingTool_UI.Properties.Resources.Linking_ini_template.Split(new[] { Environment.NewLine }, StringSplitOptions.None);
+            batchLines[3] = "\"C:\\Program Files\\IBM\\Rational\\DOORS\\9.7\\bin\\doors.exe\" -d 36677@doors-server.example -u \"" + EscapeBatchArgument(UserAccount_Textbox.Text) + "\" -P \"%DOOR_LINKER_PASSWORD%\" -b \"gen/MultiLink.dxl\" >> \"gen/DoorLinking.log\"\n";
+            File.WriteAllLines(CurDir + "/gen/Linking_ini.bat", batchLines);
         }
 
         //Escape a value placed inside a double quoted DXL string literal
