@@ -213,9 +213,8 @@ namespace DoorLinkingTool_UI
                             //Split requirementID if it contains prefix -DR- or -SRS-
                             if (cell_value.Contains(my_RequirementID_Prefix[0]) || cell_value.Contains(my_RequirementID_Prefix[1]))
                             {
-                                string[] SplitedchangerequestOldRestult = { "", "" };
-                                SplitedchangerequestOldRestult = cell_value.Split(my_RequirementID_Prefix, StringSplitOptions.RemoveEmptyEntries);
-                                my_RequirementID.Add(SplitedchangerequestOldRestult[1]);
+                                string[] splitRequirementID = cell_value.Split(my_RequirementID_Prefix, StringSplitOptions.RemoveEmptyEntries);
+                                my_RequirementID.Add(splitRequirementID[1]);
                             }
                         }
                     }
