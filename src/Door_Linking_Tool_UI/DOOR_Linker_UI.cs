@@ -352,8 +352,7 @@ namespace DoorLinkingTool_UI
             ProcessStartInfo ProcessInfo;
             Process Process;
 
-            ProcessInfo = new ProcessStartInfo("cmd.exe");
-            ProcessInfo.FileName = command;
+            ProcessInfo = new ProcessStartInfo(command);
             ProcessInfo.CreateNoWindow = false;
             ProcessInfo.UseShellExecute = false;
             // *** Redirect the output ***
